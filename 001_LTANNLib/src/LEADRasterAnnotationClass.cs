@@ -396,5 +396,49 @@ namespace LTANNLib
 		public virtual extern float get_AnnNameRectWidth([In] int hObject);
 		[DispId(204), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
 		public virtual extern float get_AnnNameRectHeight([In] int hObject);
+		/// <summary>
+		/// The events of _LEADRasterAnnotationEvents_Event; the runtime joins each handler to the
+		/// control through _LEADRasterAnnotationEvents_EventProvider.
+		/// </summary>
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnEnumerateEventHandler _LEADRasterAnnotationEvents_Event_AnnEnumerate;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_LtAnnEventEventHandler LtAnnEvent;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnCreateEventHandler _LEADRasterAnnotationEvents_Event_AnnCreate;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnDestroyEventHandler _LEADRasterAnnotationEvents_Event_AnnDestroy;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnClickedEventHandler AnnClicked;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnDrawnEventHandler AnnDrawn;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnChangeEventHandler AnnChange;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnSelectEventHandler AnnSelect;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnLockedEventHandler AnnLocked;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnUnlockedEventHandler AnnUnlocked;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnHyperlinkEventHandler AnnHyperlink;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnHyperlinkMenuEventHandler AnnHyperlinkMenu;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnToolDestroyEventHandler AnnToolDestroy;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnToolCheckedEventHandler AnnToolChecked;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnMouseDownEventHandler AnnMouseDown;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnMouseMoveEventHandler AnnMouseMove;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnMouseUpEventHandler AnnMouseUp;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnMenuEventHandler AnnMenu;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnPaintEventHandler AnnPaint;
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event _LEADRasterAnnotationEvents_AnnUserMenuEventHandler AnnUserMenu;
 	}
 }
