@@ -8,10 +8,16 @@ using Xunit;
 
 namespace Tests
 {
-    public class LeadUtilitiesTests
+    public class LeadUtilitiesTests : IDisposable
     {
         private readonly string folder = TestImages.NewFolder();
         private readonly Codecs codecs = new Codecs();
+
+        public void Dispose()
+        {
+            codecs.Dispose();
+            Directory.Delete(folder, true);
+        }
 
         private static LEAD.Drawing.Bitmap Blank()
         {
