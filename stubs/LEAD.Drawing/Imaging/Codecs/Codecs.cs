@@ -79,7 +79,7 @@ namespace LEAD.Drawing.Imaging.Codecs
                 {
                     size.Width = (int)Math.Round(source.Width * (double)newSize.Height / source.Height);
                 }
-                image.Page = Draw(source, new Rectangle(Point.Empty, source.Size), size, format);
+                image.Page = Draw(source, size, format);
             }
         }
 
@@ -108,7 +108,7 @@ namespace LEAD.Drawing.Imaging.Codecs
             }
             using (System.Drawing.Bitmap source = new System.Drawing.Bitmap(new MemoryStream(stamp)))
             {
-                image.Page = Draw(source, new Rectangle(Point.Empty, source.Size), source.Size, PixelFormat.DontCare);
+                image.Page = Draw(source, source.Size, PixelFormat.DontCare);
             }
         }
 
@@ -201,7 +201,7 @@ namespace LEAD.Drawing.Imaging.Codecs
         {
             using (System.Drawing.Bitmap source = Open(fileName, page))
             {
-                return Draw(source, new Rectangle(Point.Empty, source.Size), source.Size, format);
+                return Draw(source, source.Size, format);
             }
         }
 
@@ -210,7 +210,7 @@ namespace LEAD.Drawing.Imaging.Codecs
         /// </summary>
         internal static byte[] Encode(System.Drawing.Bitmap page, Size size, ImageFormat imageFormat, PixelFormat pixelFormat)
         {
-            using (System.Drawing.Bitmap encoded = Draw(page, new Rectangle(Point.Empty, page.Size), size, pixelFormat))
+            using (System.Drawing.Bitmap encoded = Draw(page, size, pixelFormat))
             using (MemoryStream stream = new MemoryStream())
             {
                 encoded.Save(stream, Formats[(int)imageFormat]);
@@ -292,6 +292,14 @@ namespace LEAD.Drawing.Imaging.Codecs
             }
         }
 
+        /// <summary>
+        /// The whole of source, in format, resized to size where the sizes differ.
+        /// </summary>
+        private static System.Drawing.Bitmap Draw(System.Drawing.Bitmap source, Size size, PixelFormat format)
+        {
+            return Draw(source, new Rectangle(Point.Empty, source.Size), size, format);
+        }
+
         private static void RequireOnePage(int pages)
         {
             if (pages != 1)
@@ -303,7 +311,7 @@ namespace LEAD.Drawing.Imaging.Codecs
         private static void AppendTiffPage(System.Drawing.Bitmap page, string fileName)
         {
             bool first = !File.Exists(fileName) || new FileInfo(fileName).Length == 0;
-            using (System.Drawing.Bitmap rgb = Draw(page, new Rectangle(Point.Empty, page.Size), page.Size, PixelFormat.Format24bppRgb))
+            using (System.Drawing.Bitmap rgb = Draw(page, page.Size, PixelFormat.Format24bppRgb))
             using (Tiff tiff = Tiff.Open(fileName, first ? "w" : "a"))
             {
                 if (tiff == null)
