@@ -54,6 +54,19 @@ namespace Tests
         }
 
         [Fact]
+        public void LoadTurnsAPageByItsOwnPerspective()
+        {
+            string tiff = TestImages.Tiff(folder, 1, 8);
+            LEAD.Drawing.Bitmap image = Blank();
+
+            codecs.Load(image, tiff, PixelFormat.DontCare, 2, 1);
+            Assert.Equal(new Size(TestImages.Height, TestImages.Width), new Size(image.Width, image.Height));
+
+            codecs.Load(image, tiff, PixelFormat.DontCare, 2, 1, new Rectangle(0, 0, 10, 6));
+            Assert.Equal(new Size(6, 10), new Size(image.Width, image.Height));
+        }
+
+        [Fact]
         public void LoadRaisesTheToolkitsCodes()
         {
             string missing = Path.Combine(folder, "missing.jpg");

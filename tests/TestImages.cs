@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Text;
+using BitMiracle.LibTiff.Classic;
 
 namespace Tests
 {
@@ -72,6 +73,40 @@ namespace Tests
                 file.Write(Encoding.ASCII.GetBytes("Exif\0\0"), 0, 6);
                 file.Write(exif, 0, exif.Length);
                 file.Write(jpeg, 2, jpeg.Length - 2);
+            }
+            return fileName;
+        }
+
+        /// <summary>
+        /// A TIFF file with a page of Width x Height, its top-left corner marked red, for each
+        /// Orientation given.
+        /// </summary>
+        public static string Tiff(string folder, params int[] orientations)
+        {
+            string fileName = Path.Combine(folder, "pages with a long name.tif");
+            using (Tiff tiff = BitMiracle.LibTiff.Classic.Tiff.Open(fileName, "w"))
+            {
+                foreach (int orientation in orientations)
+                {
+                    tiff.SetField(TiffTag.IMAGEWIDTH, Width);
+                    tiff.SetField(TiffTag.IMAGELENGTH, Height);
+                    tiff.SetField(TiffTag.SAMPLESPERPIXEL, 3);
+                    tiff.SetField(TiffTag.BITSPERSAMPLE, 8);
+                    tiff.SetField(TiffTag.PHOTOMETRIC, Photometric.RGB);
+                    tiff.SetField(TiffTag.PLANARCONFIG, PlanarConfig.CONTIG);
+                    tiff.SetField(TiffTag.ROWSPERSTRIP, Height);
+                    tiff.SetField(TiffTag.ORIENTATION, (Orientation)orientation);
+                    for (int y = 0; y < Height; y++)
+                    {
+                        byte[] row = new byte[Width * 3];
+                        for (int x = 0; x < row.Length; x++)
+                        {
+                            row[x] = (byte)(x % 3 != 0 && x < 12 && y < 4 ? 0 : 255);
+                        }
+                        tiff.WriteScanline(row, y);
+                    }
+                    tiff.WriteDirectory();
+                }
             }
             return fileName;
         }

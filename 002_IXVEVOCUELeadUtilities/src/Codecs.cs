@@ -94,8 +94,8 @@ namespace IXVEVO.CUE.LeadUtilities
             }
 
             // This call goes through this class's GetInfo, so it falls back to the short name
-            // again if needed. It always reads page 0, whichever page was loaded.
-            GetInfo(localFileName, 0, GetInfoFlagsConstants.AllInfo);
+            // again if needed. It reads the page that was loaded.
+            GetInfo(localFileName, page, GetInfoFlagsConstants.AllInfo);
             // Only BottomLeft and LeftBottom are corrected; other perspectives, flipped ones
             // included, are left as loaded.
             switch (InfoViewPerspective)
@@ -211,8 +211,8 @@ namespace IXVEVO.CUE.LeadUtilities
             }
 
             // The rotation is applied after the region load, so it turns the loaded region, not
-            // the whole page.
-            GetInfo(localFileName, 0, GetInfoFlagsConstants.AllInfo);
+            // the whole page. The orientation is the loaded page's.
+            GetInfo(localFileName, page, GetInfoFlagsConstants.AllInfo);
             switch (InfoViewPerspective)
             {
                 case ViewPerspective.BottomLeft: //Rotate 270
