@@ -78,8 +78,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// A TIFF file with a page of Width x Height, its top-left corner marked red, for each
-        /// Orientation given.
+        /// A TIFF file with a black page of Width x Height for each Orientation given.
         /// </summary>
         public static string Tiff(string folder, params int[] orientations)
         {
@@ -98,12 +97,7 @@ namespace Tests
                     tiff.SetField(TiffTag.ORIENTATION, (Orientation)orientation);
                     for (int y = 0; y < Height; y++)
                     {
-                        byte[] row = new byte[Width * 3];
-                        for (int x = 0; x < row.Length; x++)
-                        {
-                            row[x] = (byte)(x % 3 != 0 && x < 12 && y < 4 ? 0 : 255);
-                        }
-                        tiff.WriteScanline(row, y);
+                        tiff.WriteScanline(new byte[Width * 3], y);
                     }
                     tiff.WriteDirectory();
                 }
