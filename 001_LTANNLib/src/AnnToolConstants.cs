@@ -27,7 +27,7 @@ namespace LTANNLib
         /// <summary>
         /// The TypeLibVar flag marks this member for the type library; keep the value 20 unchanged.
         /// </summary>
-        [TypeLibVar((short)0x40)]
+        [TypeLibVar(TypeLibVarFlags.FHidden)]
         ANN_TOOL_VIDEO = 20,
         ANN_TOOL_PUSHPIN = 21,
         ANN_TOOL_FREEHANDHOTSPOT = 22,

@@ -9,7 +9,7 @@ namespace LTANNLib
     /// The GUID and DispIds must match the native component, or calls fail or reach the wrong
     /// member.
     /// </summary>
-    [Guid("00130729-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType((short)0x1040), ComImport]
+    [Guid("00130729-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport]
     public interface ILEADRasterAnnMenu
     {
         /// <summary>

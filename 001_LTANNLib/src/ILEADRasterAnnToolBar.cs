@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace LTANNLib
 {
-    [Guid("00130727-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType((short)0x1040), ComImport]
+    [Guid("00130727-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), ComImport]
     public interface ILEADRasterAnnToolBar
     {
         /// <summary>

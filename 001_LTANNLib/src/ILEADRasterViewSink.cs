@@ -5,10 +5,10 @@ using System.Runtime.InteropServices;
 namespace LTANNLib
 {
     /// <summary>
-    /// Event sink the view raises through COM. TypeLibType 4160 marks it dispatch-only, so each
-    /// handler is matched by DispId, not by its place in the interface.
+    /// Event sink the view raises through COM. FDispatchable lets it be called through IDispatch,
+    /// so each handler is matched by DispId, not by its place in the interface.
     /// </summary>
-    [Guid("00130748-B1BA-11CE-ABC6-F5B2E79D9E3F"), ComImport, TypeLibType((short) 4160)]
+    [Guid("00130748-B1BA-11CE-ABC6-F5B2E79D9E3F"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ILEADRasterViewSink
     {
         /// <summary>
@@ -23,15 +23,15 @@ namespace LTANNLib
         /// </summary>
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
         void Paint([In] int hDC);
-        [DispId(18), TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(18), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void Resize();
-        [DispId(19), TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(19), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void Scroll();
-        [TypeLibFunc((short) 64), DispId(21), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(21), MethodImpl(MethodImplOptions.InternalCall)]
         void LtAnnEvent(int uMsg, int wParam, int lParam);
-        [DispId(0x62), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x62), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void OnRequestEdit(int idChange);
-        [DispId(0x63), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x63), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void OnChanged(int idChange);
     }
 }

@@ -2,10 +2,10 @@ namespace LTANNLib
 {
 
 /// <summary>
-/// The flag value 4160 is TypeLibTypeFlags.FDispatchable (4096) plus FDual (64). The interface is
-/// reachable both through IDispatch and through its vtable.
+/// FDispatchable with FDual: the interface is reachable both through IDispatch and through its
+/// vtable.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4160)))]
+[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
 [System.Runtime.InteropServices.GuidAttribute("00130725-B1BA-11CE-ABC6-F5B2E79D9E3F")]
 [System.Runtime.InteropServices.ComImportAttribute()]
 public interface ILEADRasterAnnotation

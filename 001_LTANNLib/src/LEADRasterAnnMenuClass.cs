@@ -8,7 +8,7 @@ namespace LTANNLib
     /// Coclass wrapper for the annotation popup menu. Every member is implemented by the COM
     /// object, and a getter and setter pair share one DispId as a property.
     /// </summary>
-    [Guid("0013072A-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType((short) 2), ClassInterface((short) 0), ComImport]
+    [Guid("0013072A-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class LEADRasterAnnMenuClass : ILEADRasterAnnMenu, LEADRasterAnnMenu
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace LTANNLib
     /// Coclass wrapper for the annotation toolbar. Paired get_ and set_ methods with the same
     /// DispId form one indexed COM property.
     /// </summary>
-    [Guid("00130728-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType((short) 2), ComImport, ClassInterface((short) 0)]
+    [Guid("00130728-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class LEADRasterAnnToolBarClass : ILEADRasterAnnToolBar, LEADRasterAnnToolBar
     {
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall)]
