@@ -35,8 +35,7 @@ namespace IXVEVO.CUE.LeadUtilities
             // True means the name worked as given; false means only the short name worked, and
             // compatibleFileName then holds that short name. Any other failure throws instead of
             // returning false.
-            bool retVal = GetInfoHelper(fileName, 0, GetInfoFlagsConstants.None, out compatibleFileName);
-            return retVal;
+            return GetInfoHelper(fileName, 0, GetInfoFlagsConstants.None, out compatibleFileName);
         }
 
 
@@ -50,8 +49,7 @@ namespace IXVEVO.CUE.LeadUtilities
         public void GetInfo(string fileName, int page, GetInfoFlagsConstants flags)
         {
             // The resolved name is discarded; callers that need it use FileNameCompatibleWithLead.
-            string dummyFileName; 
-            GetInfoHelper(fileName, page, flags, out dummyFileName);
+            GetInfoHelper(fileName, page, flags, out _);
         }
 
         /// <summary>
