@@ -50,7 +50,7 @@ namespace IXVEVO.CUE.LeadUtilities
         /// <summary>
         /// The default equals IZMax, which is the highest IZ quality.
         /// </summary>
-        public static readonly int IZDefault = 10;
+        public static readonly int IZDefault = IZMax;
 
         /// <summary>
         /// Converts from a IZ quality to LT quality
@@ -133,7 +133,7 @@ namespace IXVEVO.CUE.LeadUtilities
             valueToConvert -= range1Min;
 
             // Convert value into range2 values
-            int result = (int)Math.Round(((valueToConvert * (double)(range2Max - range2Min)) / (double)(range1Max - range1Min)), 0);
+            int result = (int)Math.Round(((valueToConvert * (double)(range2Max - range2Min)) / (range1Max - range1Min)), 0);
 
             // Convert result to range 2's scale
             result += range2Min;
