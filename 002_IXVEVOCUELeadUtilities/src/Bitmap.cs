@@ -19,8 +19,8 @@ namespace IXVEVO.CUE.LeadUtilities
         {
             using (LEAD.Drawing.Imaging.Codecs.Codecs codecs = new LEAD.Drawing.Imaging.Codecs.Codecs())
             {
-                // This GetInfo call uses the one-argument short-name overload, which may differ
-                // from the two-argument form passed to the base constructor.
+                // This GetInfo call uses the one-argument short-name overload, which gives the same
+                // name as the two-argument form (false) passed to the base constructor.
                 codecs.GetInfo(LegacyPaths.GetShortFilename(fileName), 0, LEAD.Drawing.Imaging.Codecs.Codecs.GetInfoFlagsConstants.AllInfo);
                 // The pixels are loaded unrotated, so the stored view perspective is applied here;
                 // any other perspective is left as loaded.
